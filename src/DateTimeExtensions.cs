@@ -16,9 +16,9 @@ namespace Velriria
 
         public static DateTime Round(this DateTime date, TimeSpan span)
         {
-            // The extra tick rounds a value exactly halfway up. For example, 13:15 with a
+            // Adding half a span rounds a value exactly halfway up. For example, 13:15 with a
             // 30-minute span gives 13:30.
-            long n = (date.Ticks + (span.Ticks / 2) + 1) / span.Ticks;
+            long n = (date.Ticks + (span.Ticks / 2)) / span.Ticks;
             return new DateTime(n * span.Ticks);
         }
 

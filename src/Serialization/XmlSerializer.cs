@@ -17,7 +17,7 @@ namespace Velriria.Serialization
             {
                 System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(typeof(T));
 
-                XmlTextWriter writer = new XmlTextWriter(stream, Encoding.UTF8);
+                XmlTextWriter writer = new XmlTextWriter(stream, new UTF8Encoding(false));
                 ser.Serialize(writer, value);
                 string xml = new UTF8Encoding().GetString(stream.ToArray());
                 return xml; 
