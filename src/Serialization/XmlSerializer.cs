@@ -19,8 +19,7 @@ namespace Velriria.Serialization
 
                 XmlTextWriter writer = new XmlTextWriter(stream, new UTF8Encoding(false));
                 ser.Serialize(writer, value);
-                string xml = new UTF8Encoding().GetString(stream.ToArray());
-                return xml; 
+                return new UTF8Encoding().GetString(stream.ToArray());
             }
         }
 
