@@ -27,10 +27,10 @@ namespace Velriria.Serialization
         {
             // The text is encoded as UTF-8 bytes, matching the encoding Serialize writes with.
             byte[] array = new UTF8Encoding().GetBytes(value);
-            using (MemoryStream strm = new MemoryStream(array))
+            using (MemoryStream stream = new MemoryStream(array))
             {
                 System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(typeof(T));
-                return (T)ser.Deserialize(strm);
+                return (T)ser.Deserialize(stream);
             }
         }
     }
