@@ -26,8 +26,7 @@ namespace Velriria.Serialization
         public T Deserialize(string value)
         {
             // The text is encoded as UTF-8 bytes, matching the encoding Serialize writes with.
-            byte[] array = new UTF8Encoding().GetBytes(value);
-            using (MemoryStream stream = new MemoryStream(array))
+            using (MemoryStream stream = new MemoryStream(new UTF8Encoding().GetBytes(value)))
             {
                 System.Xml.Serialization.XmlSerializer ser = new System.Xml.Serialization.XmlSerializer(typeof(T));
                 return (T)ser.Deserialize(stream);
